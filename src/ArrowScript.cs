@@ -1,6 +1,5 @@
 using MonoMod;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 
 namespace On {
     /// <summary>

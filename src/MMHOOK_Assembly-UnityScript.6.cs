@@ -3,7 +3,6 @@ namespace On {
     using global::System.ComponentModel;
     using global::UnityEngine;
     using global::MonoMod.RuntimeDetour;
-    using global::MonoMod.Utils;
     using global::System.Collections;
     
     

@@ -2,10 +2,8 @@ using UnityEngine;
 using Boo.Lang;
 using System.Collections;
 using System.Collections.Generic;
-using UnityScript.Lang;
 using System.ComponentModel;
 using MonoMod;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 
 

@@ -1,9 +1,7 @@
 using System.Collections;
 using Boo.Lang;
 using UnityEngine;
-using UnityScript.Lang;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using System.Collections.Generic;
 using System.ComponentModel;
 using On;

@@ -1,6 +1,5 @@
 using System.Runtime;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using System.ComponentModel;
 using Boo.Lang;
 

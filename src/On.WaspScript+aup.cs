@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using System.ComponentModel;
 using Boo.Lang;
 

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using MonoMod;
 using UnityEngine;
 using On;
-using MonoMod.Utils;
 using Boo.Lang;
 using System.ComponentModel;
 

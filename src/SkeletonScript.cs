@@ -5,14 +5,8 @@ using Boo.Lang;
 using MonoMod;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
-using MonoMod.Cil;
 using Mono.Collections.Generic;
-using MonoMod.InlineRT;
-using MonoMod.Utils;
 using UnityEngine;
-using UnityScript;
-using UnityScript.Steps;
-using UnityScript.Lang;
 using System.Collections;
 namespace On
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using MonoMod;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 namespace On {
     /// <summary>
     /// Each routine gets a pair of delegates: orig_X has the routine's own signature, and hook_X

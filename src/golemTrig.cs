@@ -1,7 +1,6 @@
 namespace On;
 using Boo.Lang;
 using UnityEngine;
-using UnityScript.Lang;
 using System.ComponentModel;
 
 #pragma warning disable CS0169, CS0414, CS1591, CS0108

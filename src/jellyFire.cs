@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Boo.Lang;
 using UnityEngine;
-using UnityScript.Lang;
 using System.ComponentModel;
 
 #pragma warning disable CS0169, CS0414, CS1591, CS0108

@@ -4,7 +4,6 @@ namespace On {
     using System.Collections.Generic;
     using System.ComponentModel;
     using UnityEngine;
-    using UnityScript.Lang;
     /// <summary>
     /// Each method of global::mimicScript gets a pair. orig_X has the method's signature with the
     /// instance first. hook_X takes that orig plus the same arguments and must return what the

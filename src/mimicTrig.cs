@@ -2,7 +2,6 @@ namespace On {
     using Boo.Lang;
     using System.ComponentModel;
     using UnityEngine;
-    using UnityScript.Lang;
     /// <summary>
     /// Hooks for global::mimicTrig, with the same orig/hook pairing as the enemy classes.
     /// </summary>

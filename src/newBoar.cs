@@ -4,7 +4,6 @@ namespace On {
     using System.Collections.Generic;
     using System.ComponentModel;
     using UnityEngine;
-    using UnityScript.Lang;
     /// <summary>
     /// Hook pairs for global::newBoar. Each orig_X matches the target method with the instance as
     /// its first parameter. Each hook_X receives that orig first and returns the same type.

@@ -2,7 +2,6 @@ namespace On {
     using Boo.Lang;
     using System.ComponentModel;
     using UnityEngine;
-    using UnityScript.Lang;
     /// <summary>
     /// Hook pairs for global::newBoarTrig, shaped like every other orig/hook pair in this
     /// namespace.

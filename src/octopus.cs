@@ -4,7 +4,6 @@ namespace On {
     using System.Collections.Generic;
     using System.ComponentModel;
     using UnityEngine;
-    using UnityScript.Lang;
     /// <summary>
     /// Hooks for global::octopus. orig_X mirrors each method with the instance first. hook_X takes
     /// orig first and must return the method's own return type.

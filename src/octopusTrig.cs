@@ -2,7 +2,6 @@ namespace On {
     using Boo.Lang;
     using System.ComponentModel;
     using UnityEngine;
-    using UnityScript.Lang;
     /// <summary>
     /// Hook pairs for global::octopusTrig, following the same orig/hook pattern as the enemy
     /// classes.
