@@ -22,15 +22,6 @@ public class BoltScript : MonoBehaviour { }
 public class BoneThrw : MonoBehaviour { }
 public class Boomerang : MonoBehaviour { }
 public class BroodMotherTrig : MonoBehaviour { }
-public class Broodmother : MonoBehaviour { }
-public class BugSpot : MonoBehaviour { }
-public class BugSpotScript : MonoBehaviour { }
-public class ButterflyScript : MonoBehaviour { }
-public class ButterflyTrig : MonoBehaviour { }
-public class ButtonScript : MonoBehaviour { }
-public class CameraScript : MonoBehaviour { }
-public class ChangeScript : MonoBehaviour { }
-public class ChestScript : MonoBehaviour { }
 public class ChickenKing : MonoBehaviour { }
 public class ChickenKingTrig : MonoBehaviour { }
 public class ChickenScript : MonoBehaviour { }
@@ -105,7 +96,6 @@ public class Mino : MonoBehaviour { }
 public class MinoTrig : MonoBehaviour { }
 public class MusicBox : MonoBehaviour { }
 public class NPCBasicScript : MonoBehaviour { }
-public class NPCCommoner : MonoBehaviour { }
 public class NPCScript : MonoBehaviour { }
 public class NewBehaviourScript : MonoBehaviour { }
 public class OreScript : MonoBehaviour { }
